@@ -1,0 +1,9 @@
+/**
+ * 商品基类
+ */
+namespace ClientTaobaoApi.API
+{
+    public class item
+    {
+    }
+}
