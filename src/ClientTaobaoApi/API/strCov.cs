@@ -20,8 +20,8 @@ namespace ClientTaobaoApi.API
             // any type test.
             if (str. GetType()==typeof( string))
             {
-                // Any string other than "0" gives 1, so "false", "" and "2" all give 1.
-                if (str.ToString() != "0" ||str.ToString().ToLower()=="true")
+                // "1" or "true" in any case gives 1, as toBool gives true; any other string gives 0.
+                if (str.ToString() == "1" ||str.ToString().ToLower()=="true")
                 {
                     return 1;
                 }
