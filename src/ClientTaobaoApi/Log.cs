@@ -5,10 +5,9 @@ namespace ClientTaobaoApi
     public class Log
     {
         /// <summary>
-        /// The path is built once, when the class is first used, so every later message goes to
-        /// that first day's file, even after midnight.
+        /// The path is built for the current date each time it is read, so a new day starts a new file.
         /// </summary>
-        private static string logFile = AppDomain.CurrentDomain.BaseDirectory + "log/" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt";
+        private static string logFile => AppDomain.CurrentDomain.BaseDirectory + "log/" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt";
         /// <summary>
         /// Appends the current local time to each message.
         /// </summary>
@@ -51,9 +50,10 @@ namespace ClientTaobaoApi
         private static void createAndWriteLogFile(string logInfo)
         {
 
-            // This constructor is outside the try, so a missing log folder or an open failure
-            // reaches the caller. FileMode.Create empties any file that appeared after the Exists
-            // check.
+            // The log folder is created first. This constructor is outside the try, so an open
+            // failure reaches the caller. FileMode.Create empties any file that appeared after the
+            // Exists check.
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(logFile));
             using (System.IO.FileStream fs = new System.IO.FileStream(logFile,System.IO.FileMode.Create,System.IO.FileAccess.Write))
             {
                 try
