@@ -51,10 +51,10 @@ namespace ClientTaobaoApi
         {
 
             // The log folder is created first. This constructor is outside the try, so an open
-            // failure reaches the caller. FileMode.Create empties any file that appeared after the
+            // failure reaches the caller. FileMode.Append keeps any file that appeared after the
             // Exists check.
             System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(logFile));
-            using (System.IO.FileStream fs = new System.IO.FileStream(logFile,System.IO.FileMode.Create,System.IO.FileAccess.Write))
+            using (System.IO.FileStream fs = new System.IO.FileStream(logFile,System.IO.FileMode.Append,System.IO.FileAccess.Write))
             {
                 try
                 {
