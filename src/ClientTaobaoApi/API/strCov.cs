@@ -88,10 +88,9 @@ namespace ClientTaobaoApi.API
                 // non-numeric text.
                 if (str.ToString() != "")
                 {
-                    float ce = Convert.ToSingle(str);
                     // This rounds through text: 3.14159 gives "3.14", then 3.14. Formatting and
                     // parsing both use the current culture.
-                    return Convert.ToSingle(ce.ToString("F2"));
+                    return Convert.ToSingle(Convert.ToSingle(str).ToString("F2"));
                 }
                 else if ((str.ToString().ToLower() == "false") || (str.ToString().ToLower() == "0"))
                 {
